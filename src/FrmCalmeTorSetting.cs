@@ -92,7 +92,7 @@ namespace Obsalin
             LblOptions.Text = tran.Options;
             IsSaveOnlyHasPhone.Text = tran.IsSaveOnlyHasPhone;
             LblInterval.Text = tran.Interval;
-            LblIntervalList.Text = tran.GetDetail;
+            LblIntervalList.Text = tran.GetList;
             LblIntervalNextPage.Text = tran.NextPage;
             LblIntervalDetail.Text = tran.GetDetail;
             LblSecond1.Text = tran.Seconds;
