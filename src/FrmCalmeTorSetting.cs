@@ -107,7 +107,7 @@ namespace Obsalin
             string str = "";
             try
             {
-                FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace("，", "");
+                FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace("，", ",");
                 Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
                 
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))

@@ -87,7 +87,7 @@ namespace Obsalin.Tests
                 var info = Find(form, "FilterPhoneInitialInfo");
                 Assert.Equal(Tail, info.Text);
 
-                Find(form, "FilterPhoneInitial").Text = "139，,150";
+                Find(form, "FilterPhoneInitial").Text = "139，150";
                 Assert.Equal("139,150", Find(form, "FilterPhoneInitial").Text);
                 Assert.Equal("139,150", session.Cfg.FilterPhoneInitial);
                 Assert.Equal("-139⑴、-150⑴" + Tail, info.Text);
