@@ -49,17 +49,17 @@ namespace Obsalin
             this.LblIntervalDetail = new Sunny.UI.UILabel();
             this.IntervalDetailMax = new Sunny.UI.UITextBox();
             this.LblSecond3 = new Sunny.UI.UILabel();
-            this.uiLabel1 = new Sunny.UI.UILabel();
+            this.LblRange3 = new Sunny.UI.UILabel();
             this.IntervalNextPageMax = new Sunny.UI.UITextBox();
             this.LblSecond2 = new Sunny.UI.UILabel();
             this.IntervalNextPageMin = new Sunny.UI.UITextBox();
             this.LblIntervalNextPage = new Sunny.UI.UILabel();
-            this.uiLabel7 = new Sunny.UI.UILabel();
+            this.LblRange2 = new Sunny.UI.UILabel();
             this.IntervalListMin = new Sunny.UI.UITextBox();
             this.LblSecond1 = new Sunny.UI.UILabel();
             this.IntervalListMax = new Sunny.UI.UITextBox();
             this.LblIntervalList = new Sunny.UI.UILabel();
-            this.uiLabel11 = new Sunny.UI.UILabel();
+            this.LblRange1 = new Sunny.UI.UILabel();
             this.TabFilters = new System.Windows.Forms.TabPage();
             this.FilterUrls = new Sunny.UI.UITextBox();
             this.LblFilterUrls = new Sunny.UI.UILabel();
@@ -104,17 +104,17 @@ namespace Obsalin
             this.TabOptions.Controls.Add(this.LblIntervalDetail);
             this.TabOptions.Controls.Add(this.IntervalDetailMax);
             this.TabOptions.Controls.Add(this.LblSecond3);
-            this.TabOptions.Controls.Add(this.uiLabel1);
+            this.TabOptions.Controls.Add(this.LblRange3);
             this.TabOptions.Controls.Add(this.IntervalNextPageMax);
             this.TabOptions.Controls.Add(this.LblSecond2);
             this.TabOptions.Controls.Add(this.IntervalNextPageMin);
             this.TabOptions.Controls.Add(this.LblIntervalNextPage);
-            this.TabOptions.Controls.Add(this.uiLabel7);
+            this.TabOptions.Controls.Add(this.LblRange2);
             this.TabOptions.Controls.Add(this.IntervalListMin);
             this.TabOptions.Controls.Add(this.LblSecond1);
             this.TabOptions.Controls.Add(this.IntervalListMax);
             this.TabOptions.Controls.Add(this.LblIntervalList);
-            this.TabOptions.Controls.Add(this.uiLabel11);
+            this.TabOptions.Controls.Add(this.LblRange1);
             this.TabOptions.Location = new System.Drawing.Point(0, 40);
             this.TabOptions.Name = "TabOptions";
             this.TabOptions.Padding = new System.Windows.Forms.Padding(10, 0, 0, 0);
@@ -336,14 +336,14 @@ namespace Obsalin
             this.LblSecond3.TabIndex = 21;
             this.LblSecond3.Text = "秒钟";
             // 
-            // uiLabel1
+            // LblRange3
             // 
-            this.uiLabel1.AutoSize = true;
-            this.uiLabel1.Location = new System.Drawing.Point(313, 243);
-            this.uiLabel1.Name = "uiLabel1";
-            this.uiLabel1.Size = new System.Drawing.Size(16, 17);
-            this.uiLabel1.TabIndex = 20;
-            this.uiLabel1.Text = "~";
+            this.LblRange3.AutoSize = true;
+            this.LblRange3.Location = new System.Drawing.Point(313, 243);
+            this.LblRange3.Name = "LblRange3";
+            this.LblRange3.Size = new System.Drawing.Size(16, 17);
+            this.LblRange3.TabIndex = 20;
+            this.LblRange3.Text = "~";
             // 
             // IntervalNextPageMax
             // 
@@ -405,14 +405,14 @@ namespace Obsalin
             this.LblIntervalNextPage.TabIndex = 15;
             this.LblIntervalNextPage.Text = "翻页采集间隔：";
             // 
-            // uiLabel7
+            // LblRange2
             // 
-            this.uiLabel7.AutoSize = true;
-            this.uiLabel7.Location = new System.Drawing.Point(313, 211);
-            this.uiLabel7.Name = "uiLabel7";
-            this.uiLabel7.Size = new System.Drawing.Size(16, 17);
-            this.uiLabel7.TabIndex = 14;
-            this.uiLabel7.Text = "~";
+            this.LblRange2.AutoSize = true;
+            this.LblRange2.Location = new System.Drawing.Point(313, 211);
+            this.LblRange2.Name = "LblRange2";
+            this.LblRange2.Size = new System.Drawing.Size(16, 17);
+            this.LblRange2.TabIndex = 14;
+            this.LblRange2.Text = "~";
             // 
             // IntervalListMin
             // 
@@ -474,14 +474,14 @@ namespace Obsalin
             this.LblIntervalList.TabIndex = 13;
             this.LblIntervalList.Text = "列表采集间隔：";
             // 
-            // uiLabel11
+            // LblRange1
             // 
-            this.uiLabel11.AutoSize = true;
-            this.uiLabel11.Location = new System.Drawing.Point(313, 179);
-            this.uiLabel11.Name = "uiLabel11";
-            this.uiLabel11.Size = new System.Drawing.Size(16, 17);
-            this.uiLabel11.TabIndex = 12;
-            this.uiLabel11.Text = "~";
+            this.LblRange1.AutoSize = true;
+            this.LblRange1.Location = new System.Drawing.Point(313, 179);
+            this.LblRange1.Name = "LblRange1";
+            this.LblRange1.Size = new System.Drawing.Size(16, 17);
+            this.LblRange1.TabIndex = 12;
+            this.LblRange1.Text = "~";
             // 
             // TabFilters
             // 
@@ -575,14 +575,14 @@ namespace Obsalin
         private UILabel LblSecond1;
         private UITextBox IntervalListMin;
         private UILabel LblIntervalList;
-        private UILabel uiLabel11;
+        private UILabel LblRange1;
         private UITextBox IntervalListMax;
-        private UILabel uiLabel7;
+        private UILabel LblRange2;
         private UITextBox IntervalNextPageMax;
         private UILabel LblSecond2;
         private UITextBox IntervalNextPageMin;
         private UILabel LblIntervalNextPage;
-        private UILabel uiLabel1;
+        private UILabel LblRange3;
         private UITextBox IntervalDetailMax;
         private UILabel LblSecond3;
         private UITextBox IntervalDetailMin;
