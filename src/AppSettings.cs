@@ -4,40 +4,40 @@ namespace Obsalin
 {
     public class AppSettings
     {
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string phoneFormat;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string filterPhoneInitial;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string username;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string password;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool isSaveOnlyHasPhone;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int intervalListMin;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int intervalListMax;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int intervalNextPageMin;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int intervalNextPageMax;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int intervalDetailMin;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int intervalDetailMax;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string filterUrls;
 
         public string PhoneFormat

@@ -4,7 +4,7 @@ namespace Obsalin
 {
     public class CalmeTorUser
     {
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private CalmeTorUserData userData;
 
         public CalmeTorUserData data

@@ -4,49 +4,49 @@ namespace Obsalin
 {
     public class CalmeTorUserData
     {
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string _about;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool _anonymous;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool _hasPhone;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int _id;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private CalmeTorUserImages[] _images;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool _isBanned;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool _isBusiness;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool _isPhoneVisible;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string _lang;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private object _locations;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string _name;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool _nameProvided;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string _phone;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private CalmeTorShowroomAddress _showroomAddress;
 
-        [DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string _verificationStatus;
 
         public string about
