@@ -120,8 +120,7 @@ namespace Obsalin
                         List<string> lst = new List<string>();
                         for (int i = 0; i < fpis.Length; i++)
                         {
-                            var f = fpis[i];
-                            lst.Add(s + f + "⑴");
+                            lst.Add(s + fpis[i] + "⑴");
                         }
                         str = string.Join("、", lst);
                     }
